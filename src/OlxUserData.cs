@@ -1,0 +1,228 @@
+/*
+ * Holds one seller account from the site's JSON as plain read/write properties whose snake_case
+ * names mirror the JSON keys, each backed by a private field. Nested data hangs off images, an
+ * array of OlxUserImages, and showroom_address, one OlxShowroomAddress; both stay null when never
+ * assigned. Setters store whatever they receive, with no validation, conversion or change
+ * notification.
+ */
+using System.Diagnostics;
+
+namespace Obsalin
+{
+    public class OlxUserData
+    {
+        /// <summary>
+        /// Every backing field is hidden this way so debugger windows list each value once, under
+        /// its property name, rather than twice.
+        /// </summary>
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		private string _about;
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		private bool _anonymous;
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		private bool _hasPhone;
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		private int _id;
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		private OlxUserImages[] _images;
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		private bool _isBanned;
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		private bool _isBusiness;
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		private bool _isPhoneVisible;
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		private string _lang;
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		private object _locations;
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		private string _name;
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		private bool _nameProvided;
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		private string _phone;
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		private OlxShowroomAddress _showroomAddress;
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		private string _verificationStatus;
+		public string about
+		{
+			get
+			{
+				return _about;
+			}
+			set
+			{
+				_about = value;
+			}
+		}
+		public bool anonymous
+		{
+			get
+			{
+				return _anonymous;
+			}
+			set
+			{
+				_anonymous = value;
+			}
+		}
+		/// <summary>
+		/// Like every bool here, it stays false when never set, so a missing key reads the same as
+		/// an explicit false.
+		/// </summary>
+		public bool has_phone
+		{
+			get
+			{
+				return _hasPhone;
+			}
+			set
+			{
+				_hasPhone = value;
+			}
+		}
+		/// <summary>
+		/// Left at 0 when never set.
+		/// </summary>
+		public int id
+		{
+			get
+			{
+				return _id;
+			}
+			set
+			{
+				_id = value;
+			}
+		}
+		/// <summary>
+		/// Null rather than empty when unset, so check for null before iterating.
+		/// </summary>
+		public OlxUserImages[] images
+		{
+			get
+			{
+				return _images;
+			}
+			set
+			{
+				_images = value;
+			}
+		}
+		public bool is_banned
+		{
+			get
+			{
+				return _isBanned;
+			}
+			set
+			{
+				_isBanned = value;
+			}
+		}
+		public bool is_business
+		{
+			get
+			{
+				return _isBusiness;
+			}
+			set
+			{
+				_isBusiness = value;
+			}
+		}
+		public bool is_phone_visible
+		{
+			get
+			{
+				return _isPhoneVisible;
+			}
+			set
+			{
+				_isPhoneVisible = value;
+			}
+		}
+		public string lang
+		{
+			get
+			{
+				return _lang;
+			}
+			set
+			{
+				_lang = value;
+			}
+		}
+		/// <summary>
+		/// Typed as object, so no shape is fixed here; callers must test its runtime type before
+		/// use, and it is null when unset.
+		/// </summary>
+		public object locations
+		{
+			get
+			{
+				return _locations;
+			}
+			set
+			{
+				_locations = value;
+			}
+		}
+		public string name
+		{
+			get
+			{
+				return _name;
+			}
+			set
+			{
+				_name = value;
+			}
+		}
+		public bool name_provided
+		{
+			get
+			{
+				return _nameProvided;
+			}
+			set
+			{
+				_nameProvided = value;
+			}
+		}
+		public string phone
+		{
+			get
+			{
+				return _phone;
+			}
+			set
+			{
+				_phone = value;
+			}
+		}
+		public OlxShowroomAddress showroom_address
+		{
+			get
+			{
+				return _showroomAddress;
+			}
+			set
+			{
+				_showroomAddress = value;
+			}
+		}
+		public string verification_status
+		{
+			get
+			{
+				return _verificationStatus;
+			}
+			set
+			{
+				_verificationStatus = value;
+			}
+		}
+    }
+}
