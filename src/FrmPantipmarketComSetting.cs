@@ -76,7 +76,7 @@ namespace Obsalin {
 
                 tmp = 3;
                 Session.Cfg.Username = Username.Text;
-                Session.Cfg.Password = Password.Text.EncryptRSA("");
+                Session.Cfg.Password = Password.Text.EncryptRSA(@"⯽⯨⯾⯯⯝⮽⮿⯨⮾⯀⯥⯚⯅⯇⮽⯘⯿⯥⯑⯇");
                 Session.Cfg.IsSaveOnlyHasPhone = IsSaveOnlyHasPhone.Checked;
                 Session.Cfg.IntervalListMin = Convert.ToInt32(IntervalListMin.Text);
                 Session.Cfg.IntervalListMax = Convert.ToInt32(IntervalListMax.Text);

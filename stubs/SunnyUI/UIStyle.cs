@@ -1,0 +1,10 @@
+/*
+ * Stand-in for SunnyUI's UIStyle: only the value the form sets.
+ */
+namespace Sunny.UI
+{
+    public enum UIStyle
+    {
+        Custom
+    }
+}
