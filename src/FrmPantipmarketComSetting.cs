@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using Newtonsoft.Json;
 using Sunny.UI;
 
 namespace Obsalin {
@@ -13,6 +14,9 @@ namespace Obsalin {
         AppSession Session;
 
         bool SdhInit = false;
+
+        // Session.Cfg as it was on open, put back unless the dialog closes with OK
+        string SavedCfg;
 
         /// <summary>
         /// The constructor
@@ -40,9 +44,14 @@ namespace Obsalin {
         }
 
         private void FrmInstagramSetting_Load(object sender, EventArgs e) {
+            SavedCfg = JsonConvert.SerializeObject(Session.Cfg);
             SetCfg(Session.Cfg);
             SdhInit = true;
             SetFilterPhoneInitial();
+        }
+
+        private void FrmPantipmarketComSetting_FormClosed(object sender, FormClosedEventArgs e) {
+            if (DialogResult != DialogResult.OK) JsonConvert.PopulateObject(SavedCfg, Session.Cfg);
         }
 
         private void BtnReset_Click(object sender, EventArgs e) {
@@ -72,7 +81,7 @@ namespace Obsalin {
                 if (IntervalDetailMin.Text == "0") IntervalDetailMin.Text = "5";
                 if (IntervalDetailMax.Text == "0") IntervalDetailMax.Text = "10";
 
-                if (StringHelper.Right(FilterUrls.Text, 1) == "\r\n") FilterUrls.Text = StringHelper.Left(FilterUrls.Text, FilterUrls.Text.Length - 1);
+                if (StringHelper.Right(FilterUrls.Text, 2) == "\r\n") FilterUrls.Text = StringHelper.Left(FilterUrls.Text, FilterUrls.Text.Length - 2);
 
                 tmp = 3;
                 Session.Cfg.Username = Username.Text;
@@ -138,7 +147,7 @@ namespace Obsalin {
 
             // Filters
             LblInterval.Text = CurrentLanguageCommon.Interval;
-            LblIntervalList.Text = CurrentLanguageCommon.GetDetail;
+            LblIntervalList.Text = CurrentLanguageCommon.GetList;
             LblIntervalNextPage.Text = CurrentLanguageCommon.NextPage;
             LblIntervalDetail.Text = CurrentLanguageCommon.GetDetail;
             LblSecond1.Text = CurrentLanguageCommon.Seconds;
@@ -592,6 +601,7 @@ namespace Obsalin {
             this.Controls.Add(this.Tab1);
             this.Name = "FrmPantipmarketComSetting";
             this.Load += new System.EventHandler(this.FrmInstagramSetting_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FrmPantipmarketComSetting_FormClosed);
             this.Controls.SetChildIndex(this.Tab1, 0);
             this.Controls.SetChildIndex(this.btnCancel, 0);
             this.Controls.SetChildIndex(this.btnOK, 0);

@@ -137,14 +137,20 @@ namespace Obsalin.Tests
         }
 
         [Fact]
-        public void SaveOnlyHasPhoneFollowsTheCheckBoxAtOnce()
+        public void SaveOnlyHasPhoneFollowsTheCheckBoxAtOnceAndCancelUndoesIt()
         {
             var session = new AppSession("pantipmarket.com", "Pantipmarket", new AppSettings());
             using (var form = Open(session))
             {
                 Find<CheckBox>(form, "IsSaveOnlyHasPhone").Checked = true;
                 Assert.True(session.Cfg.IsSaveOnlyHasPhone);
+
+                Find<ComboBox>(form, "PhoneFormat").SelectedIndex = 2;
+                Find<Button>(form, "btnCancel").PerformClick();
+                form.Close();
             }
+            Assert.False(session.Cfg.IsSaveOnlyHasPhone);
+            Assert.Equal(new AppSettings().PhoneFormat, session.Cfg.PhoneFormat);
         }
     }
 }
