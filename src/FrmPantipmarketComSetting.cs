@@ -43,7 +43,7 @@ namespace Obsalin {
             if (SdhInit) SetFilterPhoneInitial();
         }
 
-        private void FrmInstagramSetting_Load(object sender, EventArgs e) {
+        private void FrmPantipmarketComSetting_Load(object sender, EventArgs e) {
             SavedCfg = JsonConvert.SerializeObject(Session.Cfg);
             SetCfg(Session.Cfg);
             SdhInit = true;
@@ -600,7 +600,7 @@ namespace Obsalin {
             this.Controls.Add(this.BtnReset);
             this.Controls.Add(this.Tab1);
             this.Name = "FrmPantipmarketComSetting";
-            this.Load += new System.EventHandler(this.FrmInstagramSetting_Load);
+            this.Load += new System.EventHandler(this.FrmPantipmarketComSetting_Load);
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FrmPantipmarketComSetting_FormClosed);
             this.Controls.SetChildIndex(this.Tab1, 0);
             this.Controls.SetChildIndex(this.btnCancel, 0);
