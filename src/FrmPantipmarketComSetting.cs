@@ -66,14 +66,14 @@ namespace Obsalin {
         }
 
         private void btnOK_Click(object sender, EventArgs e) {
-            int tmp = 0;
+            int step = 0;
             try {
 
                 Session.Cfg.PhoneFormat = PhoneFormat.Text;
                 Session.Cfg.FilterPhoneInitial = FilterPhoneInitial.Text;
 
                 // TabFilters
-                tmp = 2;
+                step = 2;
                 if (IntervalListMin.Text == "0") IntervalListMin.Text = "5";
                 if (IntervalListMax.Text == "0") IntervalListMax.Text = "10";
                 if (IntervalNextPageMin.Text == "0") IntervalNextPageMin.Text = "5";
@@ -83,7 +83,7 @@ namespace Obsalin {
 
                 if (StringHelper.Right(FilterUrls.Text, 2) == "\r\n") FilterUrls.Text = StringHelper.Left(FilterUrls.Text, FilterUrls.Text.Length - 2);
 
-                tmp = 3;
+                step = 3;
                 Session.Cfg.Username = Username.Text;
                 Session.Cfg.Password = Password.Text.EncryptRSA(@"⯽⯨⯾⯯⯝⮽⮿⯨⮾⯀⯥⯚⯅⯇⮽⯘⯿⯥⯑⯇");
                 Session.Cfg.IsSaveOnlyHasPhone = IsSaveOnlyHasPhone.Checked;
@@ -98,7 +98,7 @@ namespace Obsalin {
                 Session.LastUpdate = DateTime.Now;
 
             } catch (Exception ex) {
-                App.Debug(string.Format("{0}: {1}", tmp, ex.Message), @"⯒⯵⯽⯴");
+                App.Debug(string.Format("{0}: {1}", step, ex.Message), @"⯒⯵⯽⯴");
             }
         }
 
