@@ -162,7 +162,7 @@ namespace Obsalin {
 
         public void SetFilterPhoneInitial() {
 
-            string sStr = "";
+            string sPreview = "";
             try {
                 FilterPhoneInitial.Text = FilterPhoneInitial.Text.Replace("ׁ", "");
                 Session.Cfg.FilterPhoneInitial = FilterPhoneInitial.Text;
@@ -170,18 +170,18 @@ namespace Obsalin {
                     var sPhoneFormat = StringHelper.GetBetween(PhoneFormat.Text, "#", "**");
                     if (!String.IsNullOrEmpty(FilterPhoneInitial.Text)) {
                         var aFilterPhoneInitial = FilterPhoneInitial.Text.Split("ׁ", StringSplitOptions.None);
-                        var aRet = new List<string>();
+                        var aPreviewLines = new List<string>();
                         foreach (var s in aFilterPhoneInitial) {
-                            aRet.Add($@"{sPhoneFormat}{s}*");
+                            aPreviewLines.Add($@"{sPhoneFormat}{s}*");
                         }
-                        sStr = String.Join("\r\n", aRet);
+                        sPreview = String.Join("\r\n", aPreviewLines);
                     }
                 }
             } catch (Exception ex) {
                 App.Debug(@"เบอร์โทร " + ex.Message, @"ᎍᎺᎺᎧᎺ");
             }
 
-            FilterPhoneInitialInfo.Text = sStr + @"
+            FilterPhoneInitialInfo.Text = sPreview + @"
 
 " + Sunny.UI.BaseConfig<CT>.Current.PhoneInitial;
 
