@@ -78,8 +78,7 @@ namespace Obsalin
 		{
 			this.Username = "";
 			this.Password = "";
-			string text = "";
-			this.PhoneFormat = global::Module1.SERT(text, 1192514084);
+			this.PhoneFormat = global::Module1.SERT("", 1192514084);
 			this.FilterPhoneInitial = global::Module1.SERT("߶ߴ߷ߴ߹", 762972111);
 			this.IsSaveOnlyHasPhone = false;
 			this.IntervalListMin = 1;
