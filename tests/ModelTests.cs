@@ -1,5 +1,5 @@
 /*
- * Jobs J6-J8: the default settings, a run's session state and a seller's JSON.
+ * The default settings, a run's session state and a seller's JSON.
  */
 using System;
 using System.Collections.Generic;

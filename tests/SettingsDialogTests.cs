@@ -1,5 +1,5 @@
 /*
- * Jobs J1-J5: the settings dialog, created for a session and shown as the main program does.
+ * The settings dialog, created for a session and shown as the main program does.
  */
 using System;
 using System.IO;
